@@ -4,19 +4,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using ClosedXML.Excel;
 
-using jp.co.calbetor.common;
-using jp.co.calbetor.common.dao;
-using jp.co.calbetor.common.util;
-using jp.co.calbetor.common.report;
-using jp.co.calbetor.common.bean;
-using jp.co.calbetor.common.msgbox;
-using jp.co.calbetor.common.consts;
-using jp.co.calbetor.common.controls;
-
-using JxlsSample.dataAccess;
-using JxlsSample.dataAccess.dao;
-using JxlsSample.dataAccess.dto;
-
 namespace torrelio
 {
     /// <summary>
