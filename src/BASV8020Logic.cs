@@ -116,7 +116,8 @@ namespace torrelio
             setFieldVisible("tan_cd", "1".Equals(CodeUtil.getName("99", "tok-tan")));
             setFieldVisible("lb_tan", "1".Equals(CodeUtil.getName("99", "tok-tan")));
             //得意先検索　>　エクスポート
-            setFieldVisible("btnSF02", "1".Equals(CodeUtil.getName("99", "exp-v8020")));
+            string exp = CodeUtil.getName("99", "exp-v8020");
+            setFieldVisible("btnSF02", "1".Equals(exp) || "2".Equals(exp));
             setFieldVisible("btnSF08", "1".Equals(CodeUtil.getName("99", "imp-v8020")));
 
             // 得意先カテゴリ検索　＞　せる表示

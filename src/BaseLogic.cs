@@ -229,25 +229,30 @@ namespace torrelio
 
         public void commitTran()
         {
-            tran.Commit();
-            endTran();
+            endTran(true);
         }
 
         public void rollbackTran()
         {
             if (tran != null)
             {
-                tran.Rollback();
-                endTran();
+                endTran(false);
             }
         }
 
-        private void endTran()
+        private void endTran(bool commit)
         {
             NpgsqlConnection conn = tran.Connection;
-            tran.Dispose();
-            conn.Dispose();
-            tran = null;
+            try
+            {
+                if (commit) tran.Commit(); else tran.Rollback();
+            }
+            finally
+            {
+                tran.Dispose();
+                conn.Dispose();
+                tran = null;
+            }
         }
 
         /// <summary>
