@@ -21,6 +21,8 @@ namespace torrelio
         /// </summary>
         public BaseForm()
         {
+            // 画面の標準の大きさ（右寄せの項目はこの幅を基準に置かれる）
+            ClientSize = new System.Drawing.Size(1184, 662);
             pnlfooter = new Panel();
             pnlfooter.Name = "pnlfooter";
             pnlfooter.Dock = DockStyle.Bottom;
@@ -28,7 +30,6 @@ namespace torrelio
             Controls.Add(pnlfooter);
             btnF12 = createFunctionButton("btnF12", "F12:終了", 1078);
             btnF12.Click += new EventHandler(this.btnF12_Click);
-            KeyPreview = true;
         }
 
         /// <summary>
@@ -80,19 +81,22 @@ namespace torrelio
 
         /// <summary>
         /// F1～F12はbtnF01～btnF12、Shift+F1～F12はbtnSF01～btnSF12を、表示中なら押す
+        /// （項目より先に画面が受け取る）
         /// </summary>
-        protected override void OnKeyDown(KeyEventArgs e)
+        protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
         {
-            if (e.KeyCode >= Keys.F1 && e.KeyCode <= Keys.F12 && !e.Control && !e.Alt)
+            Keys key = keyData & Keys.KeyCode;
+            Keys modifiers = keyData & Keys.Modifiers;
+            if (key >= Keys.F1 && key <= Keys.F12 && (modifiers == Keys.None || modifiers == Keys.Shift))
             {
-                Control btn = getControl((e.Shift ? "btnSF" : "btnF") + (e.KeyCode - Keys.F1 + 1).ToString("00"));
+                Control btn = getControl((modifiers == Keys.Shift ? "btnSF" : "btnF") + (key - Keys.F1 + 1).ToString("00"));
                 if (btn is Button && btn.Visible && btn.Enabled)
                 {
                     ((Button)btn).PerformClick();
-                    e.Handled = true;
+                    return true;
                 }
             }
-            base.OnKeyDown(e);
+            return base.ProcessCmdKey(ref msg, keyData);
         }
 
         private void btnF12_Click(object sender, EventArgs e)

@@ -134,8 +134,8 @@ namespace torrelio.Tests
         /// </summary>
         public static void pressKey(Form form, Keys keys)
         {
-            typeof(Control).GetMethod("OnKeyDown", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
-                .Invoke(form, new object[] { new KeyEventArgs(keys) });
+            typeof(BaseForm).GetMethod("ProcessCmdKey", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                .Invoke(form, new object[] { new Message(), keys });
         }
     }
 }
