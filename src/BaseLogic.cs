@@ -42,7 +42,7 @@ namespace torrelio
             {
                 if (c is BaseTextBox)
                 {
-                    ((BaseTextBox)c).Value = sqlString(((BaseTextBox)c).DefaultValue);
+                    ((BaseTextBox)c).Value = ((BaseTextBox)c).DefaultValue ?? "";
                 }
                 else if (c is BaseComboBox)
                 {

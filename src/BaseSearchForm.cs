@@ -16,15 +16,24 @@ namespace torrelio
         /// </summary>
         public BaseSearchForm()
         {
-            splitContainer1 = new SplitContainer();
-            splitContainer1.Orientation = Orientation.Horizontal;
-            splitContainer1.FixedPanel = FixedPanel.Panel1;
-            splitContainer1.Size = new System.Drawing.Size(1184, 632);
-            splitContainer1.Dock = DockStyle.Fill;
+            splitContainer1 = createSplitContainer(FixedPanel.Panel1, 1184, 632);
             Controls.Add(splitContainer1);
             splitContainer1.BringToFront();
             btnF05 = createFunctionButton("btnF05", "F5:検索", 333);
             btnF05.Click += new EventHandler(this.btnF05_Click);
+        }
+
+        /// <summary>
+        /// 上下に分ける領域（親いっぱい、fixedPanelは大きさが変わらない側）
+        /// </summary>
+        protected static SplitContainer createSplitContainer(FixedPanel fixedPanel, int width, int height)
+        {
+            SplitContainer split = new SplitContainer();
+            split.Orientation = Orientation.Horizontal;
+            split.FixedPanel = fixedPanel;
+            split.Size = new System.Drawing.Size(width, height);
+            split.Dock = DockStyle.Fill;
+            return split;
         }
 
         /// <summary>

@@ -20,12 +20,8 @@ namespace torrelio
         /// </summary>
         public ViewListForm()
         {
-            splitContainer2 = new SplitContainer();
-            splitContainer2.Orientation = Orientation.Horizontal;
-            splitContainer2.FixedPanel = FixedPanel.Panel2;
+            splitContainer2 = createSplitContainer(FixedPanel.Panel2, 1185, 543);
             splitContainer2.Panel2MinSize = 0;
-            splitContainer2.Size = new System.Drawing.Size(1185, 543);
-            splitContainer2.Dock = DockStyle.Fill;
             splitContainer1.Panel2.Controls.Add(splitContainer2);
 
             // 上端は各画面のボタン（かな行など）の場所として空ける
