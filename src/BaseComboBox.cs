@@ -1,5 +1,4 @@
 using System.Collections;
-using System.Collections.Generic;
 using System.Windows.Forms;
 
 namespace torrelio
@@ -25,16 +24,23 @@ namespace torrelio
         public bool StrictMode { get; set; }
 
         /// <summary>
+        /// 選択肢のコード（Itemsと同じ順）
+        /// </summary>
+        private ArrayList codes = new ArrayList();
+
+        /// <summary>
         /// 選択肢をCodeKbnのコード一覧（先頭は空）で作り直す
         /// </summary>
         public void loadItems()
         {
-            DisplayMember = "Value";
             Items.Clear();
-            Items.Add(new KeyValuePair<string, string>("", ""));
+            codes.Clear();
+            Items.Add("");
+            codes.Add("");
             foreach (string[] code in CodeUtil.getList(CodeKbn))
             {
-                Items.Add(new KeyValuePair<string, string>(code[0], code[0] + " " + code[1]));
+                Items.Add(code[0] + " " + code[1]);
+                codes.Add(code[0]);
             }
         }
 
@@ -43,21 +49,8 @@ namespace torrelio
         /// </summary>
         public string Value
         {
-            get
-            {
-                return SelectedItem == null ? "" : ((KeyValuePair<string, string>)SelectedItem).Key;
-            }
-            set
-            {
-                SelectedIndex = -1;
-                for (int i = 0; i < Items.Count; i++)
-                {
-                    if (((KeyValuePair<string, string>)Items[i]).Key == value)
-                    {
-                        SelectedIndex = i;
-                    }
-                }
-            }
+            get { return SelectedIndex < 0 ? "" : (string)codes[SelectedIndex]; }
+            set { SelectedIndex = codes.IndexOf(value); }
         }
     }
 }
