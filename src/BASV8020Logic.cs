@@ -391,6 +391,7 @@ namespace torrelio
                 }
                 if (workbook != null)
                 {
+                    workbook.Dispose();
                     workbook = null;
                 }
             }

@@ -120,13 +120,13 @@ namespace torrelio.Tests
         [Fact]
         public void importReplacesEachCustomerAndF5ListsThem()
         {
-            string path = importFile(row("000002", "ガス工業新"), row("000009", "ワカバ商店"));
+            string path = importFile(row("000002", "O'Brien商会"), row("000009", "ワカバ商店"));
             using (BASV8020 form = openWithCustomers("imp-v8020", "1"))
             {
                 Assert.EndsWith("|HMSVCOMN_01", import(form, path));
                 ((Button)form.getControl("btnF05")).PerformClick();
                 Assert.Equal(new[] { "000001", "000002", "000003", "000009" }, TestHelper.column(form, "tok_cd"));
-                Assert.Equal("ガス工業新", TestHelper.column(form, "tok_nm")[1]);
+                Assert.Equal("O'Brien商会", TestHelper.column(form, "tok_nm")[1]);
                 Assert.Equal(new[] { "東京都", "東京都", "京都府", "東京都" }, TestHelper.column(form, "addr1"));
             }
         }
