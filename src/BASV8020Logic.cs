@@ -18,8 +18,8 @@ namespace torrelio
         System.IO.StreamReader clsFile;
         #endregion
 
-        #region C#メッド(Public、Protected定義)
-        BASV8020 saveForm = null;
+        #region C#メソッド(Public、Protected定義)
+        BASV8020 listForm = null;
         protected string KEY_0 = "ア";
         protected string KEY_1 = "カ";
         protected string KEY_2 = "サ";
@@ -37,7 +37,7 @@ namespace torrelio
         /// </summary>
         public BASV8020Logic(torrelio.BaseSearchForm _thisForm) : base(_thisForm)
         {
-            saveForm = (BASV8020)_thisForm;
+            listForm = (BASV8020)_thisForm;
         }
 
 
@@ -611,7 +611,7 @@ namespace torrelio
         private string getSelectKey()
         {
             string KEY = string.Empty;
-            switch (saveForm.selectBtn) {
+            switch (listForm.selectBtn) {
                 case "0": KEY = KEY_0; break;
                 case "1": KEY = KEY_1; break;
                 case "2": KEY = KEY_2; break;
