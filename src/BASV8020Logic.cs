@@ -163,10 +163,6 @@ namespace torrelio
                 BaseGrid grdList = (BaseGrid)thisForm.getControl("grdList");
                 grdList.Columns["tok_nm"].Width +=110;
             }
-            else
-            {
-                BaseGrid grdList = (BaseGrid)thisForm.getControl("grdList");
-            }
 
             // メールアドレス
             if ("1".Equals(CodeUtil.getName("99" ,"neml-v8020")))
@@ -292,7 +288,7 @@ namespace torrelio
 
         private void setCellValue(IXLWorksheet oSheet, int rowNo, int colNo, Object oValue, bool comma)
         {
-            if (comma == true)
+            if (comma)
             {
                 oSheet.Cell(rowNo, colNo).Style.NumberFormat.Format = "#,##0";
             }
@@ -309,7 +305,6 @@ namespace torrelio
         }
         private bool doExport(string outputFilename)
         {
-            Hashtable param = new Hashtable();
             bool bResult = false;
             XLWorkbook workbook = null;
             IXLWorksheet worksheet = null;
@@ -365,10 +360,10 @@ namespace torrelio
                 }
 
                 // 罫線
-                worksheet.Range("A" + 2.ToString() + ":" + "L" + 2.ToString()).Style.Border.SetTopBorder(XLBorderStyleValues.Thin);
-                worksheet.Range("A" + 2.ToString() + ":" + "L" + 2.ToString()).Style.Border.SetBottomBorder(XLBorderStyleValues.Thin);
-                worksheet.Range("A" + 2.ToString() + ":" + "L" + 2.ToString()).Style.Border.SetLeftBorder(XLBorderStyleValues.Thin);
-                worksheet.Range("A" + 2.ToString() + ":" + "L" + 2.ToString()).Style.Border.SetRightBorder(XLBorderStyleValues.Thin);
+                worksheet.Range("A2:L2").Style.Border.SetTopBorder(XLBorderStyleValues.Thin);
+                worksheet.Range("A2:L2").Style.Border.SetBottomBorder(XLBorderStyleValues.Thin);
+                worksheet.Range("A2:L2").Style.Border.SetLeftBorder(XLBorderStyleValues.Thin);
+                worksheet.Range("A2:L2").Style.Border.SetRightBorder(XLBorderStyleValues.Thin);
                 
                 worksheet.ColumnsUsed().AdjustToContents();
 
@@ -486,7 +481,6 @@ namespace torrelio
                 const int COL_NO_COL9 = 9;
 
                 int rowNo = 2;
-                int rowCnt = 1;
                 int MAX_ROW = 10000;
 
                 // Data starts on row 2, so row 1 is taken as a heading. At most 9,998 rows, from 2
@@ -538,8 +532,6 @@ namespace torrelio
                     // 更新
                     updateScript("deleteRecord");       // 対象データ削除
                     updateScript("insertRecord");     // インサート
-
-                    rowCnt++;
 
                 }
             }
